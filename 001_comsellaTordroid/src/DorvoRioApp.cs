@@ -141,40 +141,40 @@ namespace com.sellaTor.droid
             {
                 case AppStatus.None:
                     return;
-                case AppStatus.OrderAccepted:
+                case AppStatus.HasOrder:
                     StartActivityFromContext(ThanksOrderActivity);
                     break;
-                case AppStatus.OrderNew:
+                case AppStatus.ReadyToOrder:
                     StartActivityFromContext(OrderActivity);
                     break;
-                case AppStatus.DriverAssigned:
+                case AppStatus.DriverGoToClient:
                     StartActivityFromContext(DriverGoToClientActivity);
                     break;
-                case AppStatus.DriverOnPlace:
+                case AppStatus.OnPlace:
                     StartActivityFromContext(DriverOnPlaceActivity);
                     break;
-                case AppStatus.ClientOnBoard:
+                case AppStatus.OnBoard:
                     StartActivityFromContext(ClientOnBoardActivity);
                     break;
-                case AppStatus.DriverClosedOrder:
+                case AppStatus.OrderFinished:
                     DisplayOrderFinishActivity(orderId);
                     break;
-                case AppStatus.UserNotRegistered:
+                case AppStatus.Registration:
                     DisplayRegistrationActivity();
                     break;
-                case AppStatus.CallingOrderHistory:
+                case AppStatus.DisplayOrderHistory:
                     DisplayOrderHistoryActivity();
                     break;
-                case AppStatus.NoInternet:
+                case AppStatus.NoInternetConnection:
                     DisplaNoInternetConnectionActivity();
                     break;
-                case AppStatus.CallingAboutCompanyActivity:
+                case AppStatus.DisplayAboutCompanyInfo:
                     DisplayAboutCompanyActivity();
                     break;
-                case AppStatus.CreatingOrder:
+                case AppStatus.ReadyToOrderManual:
                     DisplayManualOrderActivity();
                     break;
-                case AppStatus.DriverClosedRegistration:
+                case AppStatus.AgrementForm:
                     DisplayAgrementActivity();
                     break;
                 case AppStatus.SendingOrderToDriver:
@@ -234,7 +234,7 @@ namespace com.sellaTor.droid
                 // Each finished order's summary appears only once; on a repeat the app goes back
                 // to the new-order screen instead, which overwrites DriverClosedOrder in
                 // CurrentStatus.
-                SetStatusAndDisplayNeededActivity(AppStatus.OrderNew);
+                SetStatusAndDisplayNeededActivity(AppStatus.ReadyToOrder);
                 return;
             }
 

@@ -21,7 +21,7 @@ namespace com.sellaTor.droid
             }
             else if (!AppStateHelper.IsInBackground(context))
             {
-                DorvoRioApp.Instance.SetStatusAndDisplayNeededActivity(CommonModels.Enums.AppStatus.NoInternet);
+                DorvoRioApp.Instance.SetStatusAndDisplayNeededActivity(CommonModels.Enums.AppStatus.NoInternetConnection);
             }
         }
     }

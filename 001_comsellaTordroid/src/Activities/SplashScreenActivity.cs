@@ -8,7 +8,6 @@ using Android.Widget;
 using CommonModels.Enums;
 using com.sellaTor.droid.Services;
 using Core.Extensions;
-using Core.Services.Notifications;
 
 namespace com.sellaTor.droid.Activities
 {
@@ -41,7 +40,7 @@ namespace com.sellaTor.droid.Activities
         /// </summary>
         protected override AppStatus GetCurrentStatus()
         {
-            return AppStatus.Splash_Screen;
+            return AppStatus.SplashScreen;
         }
 
         private ImageView _imgCompanyLogo;

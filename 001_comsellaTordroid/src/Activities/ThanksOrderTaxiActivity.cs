@@ -49,7 +49,7 @@ namespace com.sellaTor.droid.Activities
 
             // Marks the app as being on ordering step 2 before the layout is built, matching
             // GetCurrentStatus.
-            DorvoRioApp.Instance.CurrentStatus = AppStatus.MakingOrderStep2;
+            DorvoRioApp.Instance.CurrentStatus = AppStatus.HasOrder;
             SetContentView(Resource.Layout.ActivityThanksOrderTaxi);
 
             _imgCompanyLogo = FindViewById<ImageView>(Resource.Id.thanksOrderTaxi_imgCompanyLogo);
@@ -136,7 +136,7 @@ namespace com.sellaTor.droid.Activities
                                                          // Only a successful cancellation returns the rider
                                                          // to ordering step 1; on failure the rider stays on
                                                          // this screen.
-                                                         DorvoRioApp.Instance.SetStatusAndDisplayNeededActivityWithCheck(AppStatus.MakingOrderStep1, 0);
+                                                         DorvoRioApp.Instance.SetStatusAndDisplayNeededActivityWithCheck(AppStatus.ReadyToOrder, 0);
                                                      }
                                                  });
 
@@ -147,7 +147,7 @@ namespace com.sellaTor.droid.Activities
 
         protected override AppStatus GetCurrentStatus()
         {
-            return AppStatus.MakingOrderStep2;
+            return AppStatus.HasOrder;
         }
 
         #endregion 

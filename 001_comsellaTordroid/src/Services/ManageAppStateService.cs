@@ -46,7 +46,7 @@ namespace com.sellaTor.droid.Services
                         {
                             if (!NetworkHelper.HasNetworkConnection())
                             {
-                                DorvoRioApp.Instance.SetStatusAndDisplayNeededActivity(AppStatus.NetworkUnavailable, 0);
+                                DorvoRioApp.Instance.SetStatusAndDisplayNeededActivity(AppStatus.NoInternetConnection, 0);
                             }
                             else
                             {
@@ -110,7 +110,7 @@ namespace com.sellaTor.droid.Services
             // registered.
             if (string.IsNullOrEmpty(clientNumber) || !Guid.TryParse(clientId, out id))
 	        {
-	            DorvoRioApp.Instance.SetStatusAndDisplayNeededActivityWithCheck(AppStatus.ClientIsNotRegistered, 0);
+	            DorvoRioApp.Instance.SetStatusAndDisplayNeededActivityWithCheck(AppStatus.Registration, 0);
 	            return false;
 	        }
 

@@ -19,6 +19,10 @@ namespace CommonModels.Enums
         SplashScreen = 13,
         ActivationCodeReceived = 14,
         None = 15,
-        AgrementForm = 16
+        AgrementForm = 16,
+        SendingOrderToDriver = 17,
+        OrderRejected = 18,
+        LookForDriver = 19,
+        SendingInvitationToDriver = 20
     }
 }
