@@ -1,3 +1,4 @@
+using System;
 using CommonModels;
 using CommonModels.Dto;
 
@@ -25,7 +26,7 @@ namespace WeldaRix.Common
             }
         }
         public int CompanyId => 43;
-        public string DorvoRioApiUrl => "https://gateway.ridehub.example/mobileapp";
+        public string DorvoRioApiUrl => Environment.GetEnvironmentVariable("DORVORIO_API_URL") ?? "https://gateway.ridehub.example/mobileapp";
         public int SplashScreenDiplaySeconds => 1;
         public int CheckAppStatusSeconds => 10;
         public int DefaultCategoryId => 1;

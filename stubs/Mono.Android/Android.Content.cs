@@ -193,7 +193,7 @@ namespace Android.Content
                     }
 
                     Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(_preferences._path)));
-                    map.Save(_preferences._path);
+                    File.WriteAllText(_preferences._path, "<?xml version='1.0' encoding='utf-8' standalone='yes' ?>\n" + map);
                 }
             }
         }

@@ -11,6 +11,7 @@ using com.sellaTor.droid.SharedPref;
 using CommonModels.Dto;
 using CommonModels.Enums;
 using Core.DorvoRioApiLayer;
+using WeldaRix.Droid.Activities;
 using Xunit;
 
 namespace DorvoRio.Tests
@@ -32,7 +33,7 @@ namespace DorvoRio.Tests
             var app = StandInApp.OnOrderScreen();
             var screens = new Dictionary<AppStatus, Type>
             {
-                { AppStatus.HasOrder, typeof(StandInApp.ThanksActivity) },
+                { AppStatus.HasOrder, typeof(WeldaRixThanksOrderTaxiActivity) },
                 { AppStatus.ReadyToOrder, typeof(OrderActivity) },
                 { AppStatus.DriverGoToClient, typeof(DriverGoToClientActivity) },
                 { AppStatus.OnPlace, typeof(DriverOnPlaceActivity) },
@@ -145,8 +146,8 @@ namespace DorvoRio.Tests
         [Fact]
         public async Task UnregisteredClientGoesToRegistrationAndAStoredOneFollowsTheServer()
         {
-            DorvoRioApi.Instance.SetUrl(_server.Url);
             var app = StandInApp.OnOrderScreen();
+            DorvoRioApi.Instance.SetUrl(_server.Url);
             try
             {
                 Application.Context.StartService(new Intent(Application.Context, typeof(ManageAppStateService)));
