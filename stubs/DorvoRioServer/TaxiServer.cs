@@ -124,7 +124,7 @@ namespace DorvoRioServer
                     return;
                 }
 
-                var handled = Task.Run(() => Handle(context));
+                _ = Task.Run(() => Handle(context));
             }
         }
 

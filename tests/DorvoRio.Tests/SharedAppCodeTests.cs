@@ -94,10 +94,10 @@ namespace DorvoRio.Tests
 
             Device.Home();
             Device.SetNetwork(false);
+            Device.SetNetwork(true);
             Device.Resume();
             Assert.IsType<OrderActivity>(Device.Front);
 
-            Device.SetNetwork(true);
             Device.SetNetwork(false);
             Assert.IsType<NoInternetConnectionActivity>(Device.Front);
             Assert.False(app.IsEnabledAuthoChangeLayout);
