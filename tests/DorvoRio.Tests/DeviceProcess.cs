@@ -65,7 +65,7 @@ namespace DorvoRio.Tests
 
         internal string FirstScreen()
         {
-            StandInApp.WaitUntil(() => { lock (_screens) return _screens.Count > 0; });
+            Wait.Until(() => { lock (_screens) return _screens.Count > 0; });
             lock (_screens)
                 return _screens[0];
         }
@@ -88,7 +88,7 @@ namespace DorvoRio.Tests
                 lock (_screens)
                     count = _screens.Count;
                 Send("screen");
-                StandInApp.WaitUntil(() => { lock (_screens) return _screens.Count > count; });
+                Wait.Until(() => { lock (_screens) return _screens.Count > count; });
                 lock (_screens)
                     screen = _screens[_screens.Count - 1];
                 if (awaited(screen))

@@ -151,7 +151,7 @@ namespace DorvoRio.Tests
             try
             {
                 Application.Context.StartService(new Intent(Application.Context, typeof(ManageAppStateService)));
-                StandInApp.WaitUntil(() => Device.Front is RegistrationActivity);
+                Wait.Until(() => Device.Front is RegistrationActivity);
                 Assert.False(app.ClientRegistered);
 
                 var clientId = Guid.NewGuid();
@@ -160,7 +160,7 @@ namespace DorvoRio.Tests
                 SharedPreferencesWorker.PutString(SharedPreferencesKey.ClientId, clientId.ToString());
                 app.IsEnabledAuthoChangeLayout = true;
 
-                StandInApp.WaitUntil(() => Device.Front is ThanksOrderTaxiActivity);
+                Wait.Until(() => Device.Front is ThanksOrderTaxiActivity);
                 Assert.True(app.ClientRegistered);
                 Assert.Equal(clientId, app.Client.ClientId);
             }

@@ -1,14 +1,11 @@
 using System;
-using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using Android.App;
 using Android.Content;
 using Android.Runtime;
 using com.sellaTor.droid;
 using com.sellaTor.droid.Activities;
 using WeldaRix.Droid;
-using Xunit;
 
 namespace DorvoRio.Tests
 {
@@ -32,16 +29,6 @@ namespace DorvoRio.Tests
             DorvoRioApp.Instance.IsEnabledAuthoChangeLayout = true;
             Application.Context.StartActivity(new Intent(Application.Context, typeof(OrderActivity)).SetFlags(ActivityFlags.NewTask));
             return DorvoRioApp.Instance;
-        }
-
-        internal static void WaitUntil(Func<bool> condition, int seconds = 30)
-        {
-            var clock = Stopwatch.StartNew();
-            while (!condition())
-            {
-                Assert.True(clock.Elapsed.TotalSeconds < seconds, "Timed out waiting");
-                Thread.Sleep(50);
-            }
         }
     }
 }
