@@ -51,7 +51,6 @@ namespace DorvoRioServer
         private readonly Random _random = new Random();
         private readonly List<Order> _orders = new List<Order>();
         private readonly Dictionary<string, string> _activationCodes = new Dictionary<string, string>();
-        private readonly Dictionary<Guid, string> _clients = new Dictionary<Guid, string>();
         private readonly List<DriverStartsDto> _stars = new List<DriverStartsDto>();
         private readonly List<DriverComplaintDto> _complaints = new List<DriverComplaintDto>();
 
@@ -182,7 +181,8 @@ namespace DorvoRioServer
                     var driverOrder = CurrentOrder(Read<ClientDto>(body).ClientId);
                     return driverOrder?.Driver == null ? Refuse("Водитель ещё не назначен") : Ok(driverOrder.Driver);
                 case "getDriverCoordinates":
-                    var driver = _drivers.FirstOrDefault(d => d.DriverId == Read<DriverCoordinatesRequestDto>(body).DriverId);
+                    var driverId = Read<DriverCoordinatesRequestDto>(body).DriverId;
+                    var driver = _drivers.FirstOrDefault(d => d.DriverId == driverId);
                     return driver == null ? Refuse("Водитель не найден") : Ok(new CoordinatesDto { Lat = driver.Lat, Lng = driver.Lng });
                 case "getOrderCoordinates":
                     var order = CurrentOrder(Read<ClientWithPhoneNumberDto>(body).ClientId);
@@ -274,9 +274,7 @@ namespace DorvoRioServer
                 return Refuse("Неверный код активации");
 
             _activationCodes.Remove(activationInfo.MobilePhone);
-            var clientId = Guid.NewGuid();
-            _clients[clientId] = activationInfo.MobilePhone;
-            return Ok(clientId);
+            return Ok(Guid.NewGuid());
         }
 
         private ExecutionResultDto SendDriverStars(DriverStartsDto driverStars)
