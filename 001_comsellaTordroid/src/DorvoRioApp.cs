@@ -232,13 +232,13 @@ namespace com.sellaTor.droid
             if (haveNotAlreadyDisplayedFinishOrderInfo == true)
             {
                 // Each finished order's summary appears only once; on a repeat the app goes back
-                // to the new-order screen instead, which overwrites DriverClosedOrder in
+                // to the new-order screen instead, which overwrites OrderFinished in
                 // CurrentStatus.
                 SetStatusAndDisplayNeededActivity(AppStatus.ReadyToOrder);
                 return;
             }
 
-            // Recorded before the screen starts, so a later DriverClosedOrder for the same id
+            // Recorded before the screen starts, so a later OrderFinished for the same id
             // never reopens it. The stored list keeps growing by one id per finished order.
             displayedFinishOrderInfo.Add(orderId.ToString());
             SharedPreferencesWorker.PutStringArray("SharedPreferencesKey.DisplayedFinishOrdersInfo", displayedFinishOrderInfo);

@@ -6,6 +6,7 @@ using Android.Content;
 using Android.StandIn;
 using com.sellaTor.droid;
 using com.sellaTor.droid.Activities;
+using com.sellaTor.droid.Helpers;
 using com.sellaTor.droid.Services;
 using com.sellaTor.droid.SharedPref;
 using CommonModels.Dto;
@@ -127,6 +128,21 @@ namespace DorvoRio.Tests
             }
 
             Assert.Equal(new[] { "4821" }, codes);
+        }
+
+        [Fact]
+        public void CastGivesTheInstanceOnlyWhenItIsOfTheAskedType()
+        {
+            var wrapper = new JavaWrapper { Instance = "Эконом" };
+
+            Assert.Equal("Эконом", wrapper.Cast<string>());
+            Assert.Null(wrapper.Cast<OrderTaxiDto>());
+            Assert.Null(new Java.Lang.Object().Cast<string>());
+        }
+
+        private class JavaWrapper : Java.Lang.Object
+        {
+            public object Instance { get; set; }
         }
     }
 
