@@ -43,18 +43,10 @@ namespace RestSharp.Portable
         public async Task<IRestResponse<T>> Execute<T>(IRestRequest request)
         {
             var resource = request.Resource;
-            var query = new StringBuilder();
-            foreach (var parameter in request.Parameters)
-            {
-                var value = Uri.EscapeDataString(Convert.ToString(parameter.Value, CultureInfo.InvariantCulture));
-                var placeholder = "{" + parameter.Key + "}";
-                if (resource.Contains(placeholder))
-                    resource = resource.Replace(placeholder, value);
-                else
-                    query.Append(query.Length == 0 ? "?" : "&").Append(Uri.EscapeDataString(parameter.Key)).Append('=').Append(value);
-            }
+            foreach (var segment in request.UrlSegments)
+                resource = resource.Replace("{" + segment.Key + "}", Uri.EscapeDataString(Convert.ToString(segment.Value, CultureInfo.InvariantCulture)));
 
-            var message = new HttpRequestMessage(request.Method, _baseUrl.TrimEnd('/') + "/" + resource.TrimStart('/') + query);
+            var message = new HttpRequestMessage(request.Method, _baseUrl.TrimEnd('/') + "/" + resource.TrimStart('/'));
             if (request.Body != null)
                 message.Content = new StringContent(JsonConvert.SerializeObject(request.Body), Encoding.UTF8, "application/json");
 

@@ -9,9 +9,9 @@ namespace RestSharp.Portable
     {
         string Resource { get; }
         HttpMethod Method { get; }
-        IList<KeyValuePair<string, object>> Parameters { get; }
+        IList<KeyValuePair<string, object>> UrlSegments { get; }
         object Body { get; }
-        IRestRequest AddParameter(string name, object value);
+        IRestRequest AddUrlSegment(string name, object value);
         IRestRequest AddBody(object obj);
     }
 
@@ -25,20 +25,20 @@ namespace RestSharp.Portable
         {
             Resource = resource;
             Method = method;
-            Parameters = new List<KeyValuePair<string, object>>();
+            UrlSegments = new List<KeyValuePair<string, object>>();
         }
 
         public string Resource { get; }
         public HttpMethod Method { get; }
-        public IList<KeyValuePair<string, object>> Parameters { get; }
+        public IList<KeyValuePair<string, object>> UrlSegments { get; }
         public object Body { get; private set; }
 
         /// <summary>
-        /// Fills the {name} segment of the resource; a name with no such segment becomes a query value.
+        /// Fills the {name} segment of the resource.
         /// </summary>
-        public IRestRequest AddParameter(string name, object value)
+        public IRestRequest AddUrlSegment(string name, object value)
         {
-            Parameters.Add(new KeyValuePair<string, object>(name, value));
+            UrlSegments.Add(new KeyValuePair<string, object>(name, value));
             return this;
         }
 

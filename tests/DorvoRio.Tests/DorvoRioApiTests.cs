@@ -104,7 +104,7 @@ namespace DorvoRio.Tests
 
             var address = (await _api.GetAddressByCoordinatesAsync(new AddressRequestByCoordinatesDto { Lat = 42.87462, Lng = 74.5697 }));
             Assert.Contains("42.87462", (string)address.Data);
-            Assert.Contains("7", (await _api.SayHelloAsync(7)));
+            Assert.Equal("Hello, 7!", (await _api.SayHelloAsync(7)));
         }
 
         [Fact]

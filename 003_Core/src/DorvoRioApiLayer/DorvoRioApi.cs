@@ -89,7 +89,7 @@ namespace Core.DorvoRioApiLayer
                     var request = new RestRequest("taxi/sayhello/{id}");
                     // The name must match the {id} segment in the resource path for the value to
                     // be placed into the URL.
-                    request.AddParameter("id", id);
+                    request.AddUrlSegment("id", id);
                     var response = await client.Execute<string>(request);
                     return response.Data;
                 }
@@ -121,7 +121,7 @@ namespace Core.DorvoRioApiLayer
         {
             var request = new RestRequest("taxi/getCategoriesAndPrices/{companyId}", HttpMethod.Get);
             // Fills the {companyId} segment of the path rather than adding a query value.
-            request.AddParameter("companyId", companyId);
+            request.AddUrlSegment("companyId", companyId);
             return await SendRestRequest(request);
         }
 
