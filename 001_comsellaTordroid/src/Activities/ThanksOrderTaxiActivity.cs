@@ -119,9 +119,9 @@ namespace com.sellaTor.droid.Activities
             {
                 RunOnUiThread(() =>
                 {
-                    // The wait dialog is hidden whether cancellation succeeded or failed, and the
+                    // The wait dialog is dismissed whether cancellation succeeded or failed, and the
                     // server's message is then shown in both cases.
-                    waitDialog.Hide();
+                    waitDialog.Dismiss();
 
                     var dialog = new AlertDialog.Builder(this);
 

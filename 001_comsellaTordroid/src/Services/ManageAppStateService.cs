@@ -55,10 +55,10 @@ namespace com.sellaTor.droid.Services
                                 // the next cycle and replies may apply out of order.
                                 checkCommand.ContinueWith((task) =>
                                 {
-                                    Log.Debug("ManageAppStateService", checkCommand.Result.IsSuccess.ToString());
-
                                     try
                                     {
+                                        Log.Debug("ManageAppStateService", checkCommand.Result.IsSuccess.ToString());
+
                                         // A failed request leaves the current screen unchanged
                                         // instead of switching it.
                                         if (!checkCommand.Result.IsSuccess) return;
