@@ -18,7 +18,7 @@ using Xunit;
 namespace DorvoRio.Tests
 {
     /// <summary>
-    /// 001's shared app code on the Android stand-in. Each test leaves the app in the background.
+    /// The shared app code on the Android stand-in. Each test leaves the app in the background.
     /// </summary>
     public class SharedAppCodeTests : IDisposable
     {

@@ -10,7 +10,7 @@ using WeldaRix.Droid;
 namespace DorvoRio.Tests
 {
     /// <summary>
-    /// 001's DorvoRioApp in this process on the Android stand-in, wired by the app's start, with
+    /// DorvoRioApp in this process on the Android stand-in, wired by the app's start, with
     /// its shared preferences in a folder of its own.
     /// </summary>
     internal static class StandInApp
