@@ -226,10 +226,9 @@ namespace com.sellaTor.droid
         private void DisplayOrderFinishActivity(int orderId)
         {
             var displayedFinishOrderInfo = SharedPreferencesWorker.GetStringArray("SharedPreferencesKey.DisplayedFinishOrdersInfo", null);
-            // Despite the name, true means this order id was already recorded as shown.
-            var haveNotAlreadyDisplayedFinishOrderInfo = displayedFinishOrderInfo.Contains(orderId.ToString());
+            var haveAlreadyDisplayedFinishOrderInfo = displayedFinishOrderInfo.Contains(orderId.ToString());
 
-            if (haveNotAlreadyDisplayedFinishOrderInfo == true)
+            if (haveAlreadyDisplayedFinishOrderInfo == true)
             {
                 // Each finished order's summary appears only once; on a repeat the app goes back
                 // to the new-order screen instead, which overwrites OrderFinished in
