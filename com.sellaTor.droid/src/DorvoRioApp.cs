@@ -225,7 +225,7 @@ namespace com.sellaTor.droid
 
         private void DisplayOrderFinishActivity(int orderId)
         {
-            var displayedFinishOrderInfo = SharedPreferencesWorker.GetStringArray("SharedPreferencesKey.DisplayedFinishOrdersInfo", null);
+            var displayedFinishOrderInfo = SharedPreferencesWorker.GetStringArray(SharedPreferencesKey.DisplayedFinishOrdersInfo, null);
             var haveAlreadyDisplayedFinishOrderInfo = displayedFinishOrderInfo.Contains(orderId.ToString());
 
             if (haveAlreadyDisplayedFinishOrderInfo == true)
@@ -240,7 +240,7 @@ namespace com.sellaTor.droid
             // Recorded before the screen starts, so a later OrderFinished for the same id
             // never reopens it. The stored list keeps growing by one id per finished order.
             displayedFinishOrderInfo.Add(orderId.ToString());
-            SharedPreferencesWorker.PutStringArray("SharedPreferencesKey.DisplayedFinishOrdersInfo", displayedFinishOrderInfo);
+            SharedPreferencesWorker.PutStringArray(SharedPreferencesKey.DisplayedFinishOrdersInfo, displayedFinishOrderInfo);
 
             IsEnabledAuthoChangeLayout = false;
             StartActivityFromContext(OrderFinishedActivity);

@@ -70,7 +70,7 @@ namespace com.sellaTor.droid.Activities
                      RegisterReceiver(new NetworkChangeReceiver(), intentfilter);
 
                      var intentfilter1 = new IntentFilter();
-                     intentfilter1.AddAction("android.provider.Telephony.SMS_RECEIVED");
+                     intentfilter1.AddAction(SmsReceiver.INTENT_ACTION);
                      RegisterReceiver(new SmsReceiver(), intentfilter1);
 
                      return;

@@ -99,12 +99,12 @@ namespace com.sellaTor.droid.Services
 	        {
 	            // Once registered, the activation-request flag is cleared, so a later sign-up can
 	            // send a new request.
-	            SharedPreferencesWorker.PutString("SharedPreferencesKey.ActivationCodeRequestSent", "false");
+	            SharedPreferencesWorker.PutString(SharedPreferencesKey.ActivationCodeRequestSent, "false");
 	            return true;
 	        }
 
-	        var clientNumber = SharedPreferencesWorker.GetString("SharedPreferencesKey.ClientNumber", "");
-	        var clientId = SharedPreferencesWorker.GetString("SharedPreferencesKey.ClientId", "");
+	        var clientNumber = SharedPreferencesWorker.GetString(SharedPreferencesKey.ClientNumber, "");
+	        var clientId = SharedPreferencesWorker.GetString(SharedPreferencesKey.ClientId, "");
             Guid id;
             // Both a non-empty number and a valid Guid are required; either alone counts as not
             // registered.
