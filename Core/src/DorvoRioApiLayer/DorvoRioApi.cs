@@ -86,7 +86,7 @@ namespace Core.DorvoRioApiLayer
             {
                 using (var client = GetRestClient())
                 {
-                    var request = new RestRequest("taxi/sayhello/{id}");
+                    var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.SayHello);
                     // The name must match the {id} segment in the resource path for the value to
                     // be placed into the URL.
                     request.AddUrlSegment("id", id);
@@ -104,7 +104,7 @@ namespace Core.DorvoRioApiLayer
         //taxi/orderTaxi
         public async Task<ExecutionResultDto> OrderTaxiAsync(OrderTaxiDto orderTaxi)
         {
-            var request = new RestRequest("taxi/orderTaxi", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.OrderTaxi, HttpMethod.Post);
             request.AddBody(orderTaxi);
             return await SendRestRequest(request);
         }
@@ -112,14 +112,14 @@ namespace Core.DorvoRioApiLayer
         //taxi/checkClientStatus
         public async Task<ExecutionResultDto> CheckClientStatusAsync(ClientDto client)
         {
-            var request = new RestRequest("taxi/checkClientStatus", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.CheckClientStatus, HttpMethod.Post);
             request.AddBody(client);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> GetCategoriesAndPricesAsync(int companyId)
         {
-            var request = new RestRequest("taxi/getCategoriesAndPrices/{companyId}", HttpMethod.Get);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.GetCategoriesAndPrices, HttpMethod.Get);
             // Fills the {companyId} segment of the path rather than adding a query value.
             request.AddUrlSegment("companyId", companyId);
             return await SendRestRequest(request);
@@ -127,56 +127,56 @@ namespace Core.DorvoRioApiLayer
 
         public async Task<ExecutionResultDto> CancelOrderAsync(ClientDto client)
         {
-            var request = new RestRequest("taxi/cancelOrder", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.CancelOrder, HttpMethod.Post);
             request.AddBody(client);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> GetDriverInfoForOrderAsync(ClientDto client)
         {
-            var request = new RestRequest("taxi/getDriverInfoForOrder", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.GetDriverInfoForOrder, HttpMethod.Post);
             request.AddBody(client);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> GetOrderDetailsAsync(ClientDto client)
         {
-            var request = new RestRequest("taxi/getFinishedOrderDetails", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.GetFinishedOrderDetails, HttpMethod.Post);
             request.AddBody(client);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> GetActivationCodeAsync(ClientWithPhoneNumberDto client)
         {
-            var request = new RestRequest("taxi/getActivationCode", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.GetActivationCode, HttpMethod.Post);
             request.AddBody(client);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> ValidateActivationCodeAsync(ActivationInfoDto activationInfo)
         {
-            var request = new RestRequest("taxi/validateActivationCode", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.ValidateActivationCode, HttpMethod.Post);
             request.AddBody(activationInfo);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> GetDriverCoordinatesAsync(DriverCoordinatesRequestDto driverCoordinatesRequest)
         {
-            var request = new RestRequest("taxi/getDriverCoordinates", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.GetDriverCoordinates, HttpMethod.Post);
             request.AddBody(driverCoordinatesRequest);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> GetTop10SuccessOrdersAsync(ClientDto client)
         {
-            var request = new RestRequest("taxi/getTop10SuccessOrders", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.GetTop10SuccessOrders, HttpMethod.Post);
             request.AddBody(client);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> GetCompanyContactsAsync(int companyId)
         {
-            var request = new RestRequest("taxi/getCompanyContacts",HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.GetCompanyContacts,HttpMethod.Post);
             // The bare integer is sent as the request body, unlike the GET with a path segment
             // used for categories and prices.
             request.AddBody(companyId);
@@ -185,21 +185,21 @@ namespace Core.DorvoRioApiLayer
 
         public async Task<ExecutionResultDto> SendDriverStarsAsync(DriverStartsDto driverStars)
         {
-            var request = new RestRequest("taxi/sendDriverStars", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.SendDriverStars, HttpMethod.Post);
             request.AddBody(driverStars);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> SendDriverComplaintAsync(DriverComplaintDto driverComplaint)
         {
-            var request = new RestRequest("taxi/sendDriverComplaint", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.SendDriverComplaint, HttpMethod.Post);
             request.AddBody(driverComplaint);
             return await SendRestRequest(request);
         }
 
         public async Task<ExecutionResultDto> GetOrderCoordinatesAsync(ClientWithPhoneNumberDto client)
         {
-            var request = new RestRequest("taxi/getOrderCoordinates", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.GetOrderCoordinates, HttpMethod.Post);
             request.AddBody(client);
             return await SendRestRequest(request);
         }
@@ -208,7 +208,7 @@ namespace Core.DorvoRioApiLayer
         {
             // The path is spelled as the server route expects; changing the spelling would change
             // the endpoint being called.
-            var request = new RestRequest("taxi/getAdressByCoordinates", HttpMethod.Post);
+            var request = new RestRequest(DorvoRioApiCommands.v_0_0_0_1.GetAdressByCoordinates, HttpMethod.Post);
             request.AddBody(addressRequest);
             return await SendRestRequest(request);
         }
